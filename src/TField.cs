@@ -215,6 +215,18 @@ namespace network
     }
 
     /// <summary>
+    /// One tile of a layer. Declares no field; every field a peer sends is kept in the extension
+    /// object and written again unchanged.
+    /// </summary>
+    [Serializable, ProtoContract(Name=@"TTile")]
+    public class TTile : IExtensible
+    {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    /// <summary>
     /// A named rectangle placed on a field. x, y, width and height are ints; any that are zero,
     /// along with a false trigger or an empty name, are left off the wire.
     /// </summary>

@@ -1193,4 +1193,19 @@ namespace network
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
     }
+
+    /// <summary>
+    /// Player record that carries the public, private and game parts. Declares no field; every
+    /// field a peer sends is kept in the extension object and written again unchanged.
+    /// </summary>
+    [Serializable, ProtoContract(Name=@"TPlayer")]
+    public class TPlayer : IExtensible
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
 }
