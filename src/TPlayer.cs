@@ -1195,8 +1195,8 @@ namespace network
     }
 
     /// <summary>
-    /// Player record that carries the public, private and game parts. Declares no field; every
-    /// field a peer sends is kept in the extension object and written again unchanged.
+    /// A player as a reply, a mail or a guestbook entry carries it. Declares no field; every field
+    /// a peer sends is kept in the extension object and written again unchanged.
     /// </summary>
     [Serializable, ProtoContract(Name=@"TPlayer")]
     public class TPlayer : IExtensible

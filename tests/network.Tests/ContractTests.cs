@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using network;
 using ProtoBuf;
 using Xunit;
 
