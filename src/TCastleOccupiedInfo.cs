@@ -12,8 +12,8 @@ namespace network
 	public class TCastleOccupiedInfo : IExtensible
 	{
 		/// <summary>
-		/// IsRequired means town must be non-null. protobuf-net treats a missing required member as
-		/// an error, so leave it unset only if that error is acceptable.
+		/// IsRequired means town must be non-null. protobuf-net raises no error when it is missing:
+		/// a null town is left off the wire, and a message without it reads back with town null.
 		/// </summary>
 		private TRoomStub _town;
 		[ProtoMember(1, IsRequired = true, Name=@"town", DataFormat = DataFormat.Default)]
