@@ -7,7 +7,7 @@ namespace network
 
     /// <summary>
     /// Public profile shown to other players. Field numbers, not member order, define the wire
-    /// layout: numbers 7 and 22 are unused here, and 0x17 (nameItalic) sits out of sequence.
+    /// layout: numbers 7 and 22 are unused here, and 23 (nameItalic) sits out of sequence.
     /// Renumbering or reusing a number breaks exchange with peers built on the current numbering.
     /// </summary>
     [Serializable, ProtoContract(Name=@"TPlayerPublic")]
@@ -90,9 +90,9 @@ namespace network
 
         /// <summary>
         /// Field 23 is declared between fields 2 and 3 in the source; the wire order follows field
-        /// numbers, so moving this property in the file changes nothing, but changing 0x17 does.
+        /// numbers, so moving this property in the file changes nothing, but changing 23 does.
         /// </summary>
-        [ProtoMember(0x17, IsRequired=false, Name=@"nameItalic", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(23, IsRequired=false, Name=@"nameItalic", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool nameItalic
         {
             get
@@ -279,10 +279,10 @@ namespace network
         }
 
         /// <summary>
-        /// nameTag (0x13 = 19) and nameTagID (0x15 = 21) are separate fields; a message can carry
+        /// nameTag (19) and nameTagID (21) are separate fields; a message can carry
         /// either, both or neither.
         /// </summary>
-        [ProtoMember(0x13, IsRequired=false, Name=@"nameTag", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(19, IsRequired=false, Name=@"nameTag", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public TItem nameTag
         {
             get
@@ -296,10 +296,10 @@ namespace network
         }
 
         /// <summary>
-        /// emblem is 0x21 = 33, between isNewbie (32) and countryCode (34), though it is declared
+        /// emblem is 33, between isNewbie (32) and countryCode (34), though it is declared
         /// with the item fields.
         /// </summary>
-        [ProtoMember(0x21, IsRequired=false, Name=@"emblem", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(33, IsRequired=false, Name=@"emblem", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public TItem emblem
         {
             get
@@ -325,7 +325,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x1d, IsRequired=false, Name=@"avatarEffect", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(29, IsRequired=false, Name=@"avatarEffect", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public TItem avatarEffect
         {
             get
@@ -352,10 +352,10 @@ namespace network
         }
 
         /// <summary>
-        /// 0x11 = 17 and 0x12 = 18 follow introduction (0x10 = 16) in numbering despite their place
+        /// 17 and 18 follow introduction (16) in numbering despite their place
         /// in the source.
         /// </summary>
-        [ProtoMember(0x11, IsRequired=false, Name=@"avatarUnitID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(17, IsRequired=false, Name=@"avatarUnitID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long avatarUnitID
         {
             get
@@ -368,7 +368,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x12, IsRequired=false, Name=@"petUnitID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(18, IsRequired=false, Name=@"petUnitID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long petUnitID
         {
             get
@@ -381,7 +381,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x15, IsRequired=false, Name=@"nameTagID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(21, IsRequired=false, Name=@"nameTagID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long nameTagID
         {
             get
@@ -394,7 +394,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x10, IsRequired=false, Name=@"introduction", DataFormat=DataFormat.Default), DefaultValue("")]
+        [ProtoMember(16, IsRequired=false, Name=@"introduction", DataFormat=DataFormat.Default), DefaultValue("")]
         public string introduction
         {
             get
@@ -407,7 +407,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x1f, IsRequired=false, Name=@"mafiaPlayCount", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(31, IsRequired=false, Name=@"mafiaPlayCount", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int mafiaPlayCount
         {
             get
@@ -424,7 +424,7 @@ namespace network
         /// bool with DefaultValue(false): false is never written, so an absent field reads as
         /// false.
         /// </summary>
-        [ProtoMember(0x20, IsRequired=false, Name=@"isNewbie", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(32, IsRequired=false, Name=@"isNewbie", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool isNewbie
         {
             get
@@ -437,7 +437,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x22, IsRequired=false, Name=@"countryCode", DataFormat=DataFormat.Default), DefaultValue("")]
+        [ProtoMember(34, IsRequired=false, Name=@"countryCode", DataFormat=DataFormat.Default), DefaultValue("")]
         public string countryCode
         {
             get
@@ -450,7 +450,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x23, IsRequired=false, Name=@"totalAttackPower", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(35, IsRequired=false, Name=@"totalAttackPower", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int totalAttackPower
         {
             get
@@ -467,7 +467,7 @@ namespace network
         /// This bool "dead" in the public record and the int "dead" in TPlayerGame are unrelated
         /// fields in different messages.
         /// </summary>
-        [ProtoMember(0x24, IsRequired=false, Name=@"dead", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(36, IsRequired=false, Name=@"dead", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool dead
         {
             get
@@ -480,7 +480,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x25, IsRequired=false, Name=@"battleFieldRating", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(37, IsRequired=false, Name=@"battleFieldRating", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int battleFieldRating
         {
             get
@@ -493,7 +493,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x26, IsRequired=false, Name=@"battleFieldRankEmblem", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(38, IsRequired=false, Name=@"battleFieldRankEmblem", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int battleFieldRankEmblem
         {
             get
@@ -506,7 +506,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x27, IsRequired=false, Name=@"battleFieldWins", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(39, IsRequired=false, Name=@"battleFieldWins", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int battleFieldWins
         {
             get
@@ -519,9 +519,6 @@ namespace network
             }
         }
 
-        /// <summary>
-        /// Decimal 40 between hex 0x27 and 0x29; the field numbers run 39, 40, 41 with no gap.
-        /// </summary>
         [ProtoMember(40, IsRequired=false, Name=@"battleFieldLoses", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int battleFieldLoses
         {
@@ -535,7 +532,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x29, IsRequired=false, Name=@"battleFieldEscapes", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(41, IsRequired=false, Name=@"battleFieldEscapes", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int battleFieldEscapes
         {
             get
@@ -714,10 +711,10 @@ namespace network
         }
 
         /// <summary>
-        /// Fields 0x11 and 0x12 (17, 18) follow petName (8); numbers 9-16 are absent from this
+        /// Fields 17 and 18 follow petName (8); numbers 9-16 are absent from this
         /// message.
         /// </summary>
-        [ProtoMember(0x11, IsRequired=false, Name=@"badgeEvent", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(17, IsRequired=false, Name=@"badgeEvent", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool badgeEvent
         {
             get
@@ -730,7 +727,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x12, IsRequired=false, Name=@"firstCachePurchase", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(18, IsRequired=false, Name=@"firstCachePurchase", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool firstCachePurchase
         {
             get
@@ -764,7 +761,7 @@ namespace network
         /// Declared long although named as a level, unlike fastMiningLevel and fastHuntingLevel
         /// which are int; changing the type to int changes how large values decode.
         /// </summary>
-        [ProtoMember(0x17, IsRequired=false, Name=@"coinSupplyGiftLevel", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(23, IsRequired=false, Name=@"coinSupplyGiftLevel", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long coinSupplyGiftLevel
         {
             get
@@ -777,7 +774,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x18, IsRequired=false, Name=@"coinSupplyCoinFull", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(24, IsRequired=false, Name=@"coinSupplyCoinFull", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool coinSupplyCoinFull
         {
             get
@@ -790,7 +787,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x19, IsRequired=false, Name=@"bingoPoints", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(25, IsRequired=false, Name=@"bingoPoints", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int bingoPoints
         {
             get
@@ -804,10 +801,10 @@ namespace network
         }
 
         /// <summary>
-        /// The four rubyShopEvent flags occupy consecutive numbers 0x1a to 0x1d (26-29); 0x1e (30)
+        /// The four rubyShopEvent flags occupy consecutive numbers 26 to 29; 30
         /// is unused before adGetRubyAvailableAt (31).
         /// </summary>
-        [ProtoMember(0x1a, IsRequired=false, Name=@"rubyShopEvent1", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(26, IsRequired=false, Name=@"rubyShopEvent1", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool rubyShopEvent1
         {
             get
@@ -820,7 +817,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x1b, IsRequired=false, Name=@"rubyShopEvent2", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(27, IsRequired=false, Name=@"rubyShopEvent2", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool rubyShopEvent2
         {
             get
@@ -833,7 +830,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x1c, IsRequired=false, Name=@"rubyShopEvent3", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(28, IsRequired=false, Name=@"rubyShopEvent3", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool rubyShopEvent3
         {
             get
@@ -846,7 +843,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x1d, IsRequired=false, Name=@"rubyShopEvent4", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(29, IsRequired=false, Name=@"rubyShopEvent4", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool rubyShopEvent4
         {
             get
@@ -859,7 +856,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x1f, IsRequired=false, Name=@"adGetRubyAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(31, IsRequired=false, Name=@"adGetRubyAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long adGetRubyAvailableAt
         {
             get
@@ -872,7 +869,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x20, IsRequired=false, Name=@"adCoin2XAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(32, IsRequired=false, Name=@"adCoin2XAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long adCoin2XAvailableAt
         {
             get
@@ -885,7 +882,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x21, IsRequired=false, Name=@"adRespawnAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(33, IsRequired=false, Name=@"adRespawnAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long adRespawnAvailableAt
         {
             get
@@ -898,7 +895,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x22, IsRequired=false, Name=@"fastMiningAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(34, IsRequired=false, Name=@"fastMiningAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long fastMiningAvailableAt
         {
             get
@@ -912,10 +909,10 @@ namespace network
         }
 
         /// <summary>
-        /// 0x24 (36) is declared before 0x23 (35, clanMoney) in the source; wire order goes by
+        /// 36 is declared before 35 (clanMoney) in the source; wire order goes by
         /// number, so clanMoney is written before fastMiningLevel.
         /// </summary>
-        [ProtoMember(0x24, IsRequired=false, Name=@"fastMiningLevel", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(36, IsRequired=false, Name=@"fastMiningLevel", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int fastMiningLevel
         {
             get
@@ -928,7 +925,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x25, IsRequired=false, Name=@"disableAcquireRubyAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(37, IsRequired=false, Name=@"disableAcquireRubyAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long disableAcquireRubyAt
         {
             get
@@ -942,10 +939,10 @@ namespace network
         }
 
         /// <summary>
-        /// clanMoney takes 0x23 = 35, the number skipped between fastMiningAvailableAt (34) and
+        /// clanMoney takes 35, the number skipped between fastMiningAvailableAt (34) and
         /// fastMiningLevel (36).
         /// </summary>
-        [ProtoMember(0x23, IsRequired=false, Name=@"clanMoney", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(35, IsRequired=false, Name=@"clanMoney", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int clanMoney
         {
             get
@@ -958,7 +955,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x26, IsRequired=false, Name=@"weaponStatPoints", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(38, IsRequired=false, Name=@"weaponStatPoints", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int weaponStatPoints
         {
             get
@@ -971,7 +968,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x27, IsRequired=false, Name=@"friendshopPoints", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(39, IsRequired=false, Name=@"friendshopPoints", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int friendshopPoints
         {
             get
@@ -997,7 +994,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x29, IsRequired=false, Name=@"fastHuntingAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(41, IsRequired=false, Name=@"fastHuntingAvailableAt", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long fastHuntingAvailableAt
         {
             get
@@ -1010,7 +1007,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x2a, IsRequired=false, Name=@"fastHuntingLevel", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        [ProtoMember(42, IsRequired=false, Name=@"fastHuntingLevel", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
         public int fastHuntingLevel
         {
             get
@@ -1027,7 +1024,7 @@ namespace network
         /// clanID is kept here as a long, apart from the clan name and color in TPlayerPublic; 0 is
         /// the default and is not written.
         /// </summary>
-        [ProtoMember(0x2b, IsRequired=false, Name=@"clanID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        [ProtoMember(43, IsRequired=false, Name=@"clanID", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
         public long clanID
         {
             get
@@ -1040,7 +1037,7 @@ namespace network
             }
         }
 
-        [ProtoMember(0x2c, IsRequired=false, Name=@"isWaitBattleField", DataFormat=DataFormat.Default), DefaultValue(false)]
+        [ProtoMember(44, IsRequired=false, Name=@"isWaitBattleField", DataFormat=DataFormat.Default), DefaultValue(false)]
         public bool isWaitBattleField
         {
             get
