@@ -10,7 +10,7 @@ namespace network
 	[Serializable, ProtoContract(Name=@"JoinRoom")]
 	public class JoinRoom : IExtensible
 	{
-		private long _id = (long)0;
+		private long _id = default(long);
 		[ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long id

@@ -30,7 +30,7 @@ namespace network
 			get { return _message; }
 			set { _message = value; }
 		}
-		private long _roomID = (long)0;
+		private long _roomID = default(long);
 		[ProtoMember(3, IsRequired = false, Name=@"roomID", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long roomID
@@ -77,7 +77,7 @@ namespace network
 		/// <summary>
 		/// 0 means either free or not sent. The two cannot be told apart here.
 		/// </summary>
-		private long _ticketCashPrice = (long)0;
+		private long _ticketCashPrice = default(long);
 		[ProtoMember(8, IsRequired = false, Name=@"ticketCashPrice", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long ticketCashPrice

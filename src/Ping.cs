@@ -20,7 +20,7 @@ namespace network
 			get { return _time; }
 			set { _time = value; }
 		}
-		private long _gameTime = (long)0;
+		private long _gameTime = default(long);
 		[ProtoMember(3, IsRequired = false, Name=@"gameTime", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long gameTime

@@ -52,7 +52,7 @@ namespace network
 			get { return _myBiddingRank; }
 			set { _myBiddingRank = value; }
 		}
-		private long _minBiddingPrice = (long)0;
+		private long _minBiddingPrice = default(long);
 		[ProtoMember(5, IsRequired = false, Name=@"minBiddingPrice", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long minBiddingPrice
@@ -86,7 +86,7 @@ namespace network
 			get { return _myBiddingInfo; }
 			set { _myBiddingInfo = value; }
 		}
-		private long _nextBattleStartTime = (long)0;
+		private long _nextBattleStartTime = default(long);
 		[ProtoMember(9, IsRequired = false, Name=@"nextBattleStartTime", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long nextBattleStartTime
@@ -94,7 +94,7 @@ namespace network
 			get { return _nextBattleStartTime; }
 			set { _nextBattleStartTime = value; }
 		}
-		private long _biddingEndTime = (long)0;
+		private long _biddingEndTime = default(long);
 		[ProtoMember(10, IsRequired = false, Name=@"biddingEndTime", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long biddingEndTime
@@ -130,7 +130,7 @@ namespace network
 		/// Together with minBiddingPrice this gives a bid range. Neither bound is checked against
 		/// the other here.
 		/// </summary>
-		private long _maxBiddingPrice = (long)0;
+		private long _maxBiddingPrice = default(long);
 		[ProtoMember(14, IsRequired = false, Name=@"maxBiddingPrice", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long maxBiddingPrice

@@ -10,7 +10,7 @@ namespace network
 	[Serializable, ProtoContract(Name=@"TGuestbook")]
 	public class TGuestbook : IExtensible
 	{
-		private long _id = (long)0;
+		private long _id = default(long);
 		[ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long id
@@ -37,7 +37,7 @@ namespace network
 			get { return _text; }
 			set { _text = value; }
 		}
-		private long _createdAt = (long)0;
+		private long _createdAt = default(long);
 		[ProtoMember(4, IsRequired = false, Name=@"createdAt", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long createdAt

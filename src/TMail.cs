@@ -21,7 +21,7 @@ namespace network
 			get { return _sender; }
 			set { _sender = value; }
 		}
-		private long _id = (long)0;
+		private long _id = default(long);
 		/// <summary>
 		/// TwosComplement is a plain varint. A negative id such as -1 still encodes, but it takes
 		/// 10 bytes.
@@ -33,7 +33,7 @@ namespace network
 			get { return _id; }
 			set { _id = value; }
 		}
-		private long _itemID = (long)0;
+		private long _itemID = default(long);
 		[ProtoMember(3, IsRequired = false, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long itemID
@@ -53,7 +53,7 @@ namespace network
 			get { return _text; }
 			set { _text = value; }
 		}
-		private long _createdAt = (long)0;
+		private long _createdAt = default(long);
 		[ProtoMember(5, IsRequired = false, Name=@"createdAt", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long createdAt

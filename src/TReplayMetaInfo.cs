@@ -10,7 +10,7 @@ namespace network
 	[Serializable, ProtoContract(Name=@"TReplayMetaInfo")]
 	public class TReplayMetaInfo : IExtensible
 	{
-		private long _id = (long)0;
+		private long _id = default(long);
 		[ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long id
@@ -26,7 +26,7 @@ namespace network
 			get { return _mode; }
 			set { _mode = value; }
 		}
-		private long _createdAt = (long)0;
+		private long _createdAt = default(long);
 		/// <summary>
 		/// A plain long. The unit is whatever the server sends, and nothing here converts it.
 		/// </summary>
