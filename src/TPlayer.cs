@@ -250,9 +250,9 @@ namespace network
         /// <summary>
         /// Message-typed fields default to null: when absent on the wire the property stays null,
         /// so readers must null-check avatar, pet, nameTag, emblem and the avatar cosmetics.
-        /// DefaultValue((string)null) only marks the default as null.
+        /// DefaultValue(null) only marks the default as null.
         /// </summary>
-        [ProtoMember(14, IsRequired=false, Name=@"avatar", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(14, IsRequired=false, Name=@"avatar", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem avatar
         {
             get
@@ -265,7 +265,7 @@ namespace network
             }
         }
 
-        [ProtoMember(15, IsRequired=false, Name=@"pet", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(15, IsRequired=false, Name=@"pet", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem pet
         {
             get
@@ -282,7 +282,7 @@ namespace network
         /// nameTag (19) and nameTagID (21) are separate fields; a message can carry
         /// either, both or neither.
         /// </summary>
-        [ProtoMember(19, IsRequired=false, Name=@"nameTag", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(19, IsRequired=false, Name=@"nameTag", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem nameTag
         {
             get
@@ -299,7 +299,7 @@ namespace network
         /// emblem is 33, between isNewbie (32) and countryCode (34), though it is declared
         /// with the item fields.
         /// </summary>
-        [ProtoMember(33, IsRequired=false, Name=@"emblem", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(33, IsRequired=false, Name=@"emblem", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem emblem
         {
             get
@@ -312,7 +312,7 @@ namespace network
             }
         }
 
-        [ProtoMember(20, IsRequired=false, Name=@"avatarTrail", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(20, IsRequired=false, Name=@"avatarTrail", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem avatarTrail
         {
             get
@@ -325,7 +325,7 @@ namespace network
             }
         }
 
-        [ProtoMember(29, IsRequired=false, Name=@"avatarEffect", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(29, IsRequired=false, Name=@"avatarEffect", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem avatarEffect
         {
             get
@@ -338,7 +338,7 @@ namespace network
             }
         }
 
-        [ProtoMember(30, IsRequired=false, Name=@"avatarChatBalloon", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(30, IsRequired=false, Name=@"avatarChatBalloon", DataFormat=DataFormat.Default), DefaultValue(null)]
         public TItem avatarChatBalloon
         {
             get
